@@ -1,0 +1,85 @@
+namespace FME.Localization.Foundation.Implementation
+{
+	internal sealed class _Dialog : FME.Localization.Foundation.Private.Dialog
+	{
+		static _Dialog()
+		{
+			Settings_Save_Error_ = "設定の保存中にエラーが発生しました。  無効なデータを指定していないかどうかを確認してから、もう一度やり直してください。";
+			Settings_Title_ = "設定";
+			Validation_Title_ = "ユーザアカウントの検証";
+			txtAddFolderButton_ = "フォルダーの追加";
+			txtAppName_ = "インデックス付フォルダー";
+			txtCancelButton_ = "キャンセル";
+			txtDoneButton_ = "完了";
+			txtDuplicateFolderIndex_ = "このディレクトリは、すでに新しいメディアについてウォッチされています。";
+			txtHardDrive_ = "ドライブ";
+			txtLocationCantBeSelected_ = "固定ドライブではないため、ディレクトリ「{0}」は追加できません。";
+			txtMediaFolderTitle_ = "インデックス付フォルダー";
+			txtRemoveConfirm_ = "「{0}」のウォッチを停止してよろしいですか？";
+			txtRemoveFolderButton_ = "フォルダーの削除";
+			txtSelectIndexFolderLabel_ = "追加するフォルダーの選択";
+		}
+	}
+}
+namespace FME.Localization.Foundation.Implementation
+{
+	internal sealed class _View : FME.Localization.Foundation.Private.View
+	{
+		static _View()
+		{
+			AllContent_ = "すべてのコンテンツ";
+			AllMusic_ = "すべての音楽";
+			AllPictures_ = "すべてのピクチャ";
+			AllVideos_ = "すべてのビデオ";
+			CategoryFavorites_ = "お気に入り";
+			DefaultSearchString_ = "検索";
+			FacebookContent_ = "Facebookコンテンツ";
+			FacebookPictures_ = "Facebookピクチャ";
+			FlickrPictures_ = "Flickrピクチャ";
+			FullscreenButton_ = "全画面";
+			LocalContent_ = "ローカル コンテンツ";
+			LocalMusic_ = "ローカル ミュージック";
+			LocalPictures_ = "ローカル ピクチャ";
+			LocalVideo_ = "ローカル ビデオ";
+			OnlineContent_ = "オンライン コンテンツ";
+			OnlineMusic_ = "オンライン ミュージック";
+			OnlinePictures_ = "オンライン ピクチャ";
+			OnlineVideo_ = "オンライン ビデオ";
+			OrbPictures_ = "Orbピクチャ";
+			OrbVideos_ = "Orbビデオ";
+			Pause_ = "一時停止";
+			Play_ = "再生";
+			RemovableDrives_ = "リムーバブル ドライブ";
+			RemovableMusic_ = "リムーバブル ミュージック";
+			RemovablePictures_ = "リムーバブル ピクチャ";
+			RemovableVideos_ = "リムーバブル ビデオ";
+			SocialAlertContent_ = "ソーシャル アラート コンテンツ";
+			Stop_ = "停止";
+			TasksLANLETRAWebLinkTitle_ = "LANLETRA Web サイト";
+			TasksCarouselDemoTitle_ = "カルーセル デモ モード";
+			TasksListenMusicTitle_ = "音楽の再生";
+			TasksSlideShowTitle_ = "スライドショーの表示";
+			TasksUploadAndShareTitle_ = "アップロードと共有";
+			TasksVideoConversionTitle_ = "ビデオ コンバーター";
+			TasksVisionDemoTitle_ = "Vision デモ";
+			TasksVisionWebLinkTitle_ = "LANLETRA Vision Web サイト";
+			TasksWatchVideoTitle_ = "ビデオの再生";
+			TasksWebViewTitle_ = "ウェブ表示";
+			TwitterContent_ = "Twitterのコンテンツ";
+			WebContent_ = "ウェブ コンテンツ";
+		}
+	}
+}
+namespace FME.Localization.Foundation.Implementation
+{
+	public sealed class ja_Localization : FME.Localization.Foundation.Private.Localization
+	{
+		public ja_Localization()
+		{
+			LocalizedApp.DummyMember = true;
+			_Common.DummyMember = true;
+			_Dialog.DummyMember = true;
+			_View.DummyMember = true;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+namespace FME.Localization.Foundation.Implementation
+{
+    using FME.Localization.Foundation.Private;
+    
+    internal sealed class LocalizedApp : App
+    {
+        static LocalizedApp()
+        {
+            MainAppTitle_ = "LANLETRA Fusion Media Explorer";
+            VersionAlpha_ = "アルファ";
+            VersionBeta_ = "ベータ";
+            VersionRelease_ = "リリース版";
+            VersionTest_ = "テスト";
+        }
+    }
+}
