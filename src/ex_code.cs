@@ -2,6 +2,8 @@ namespace FME.Localization.Foundation.Implementation
 {
 	internal sealed class _Dialog : FME.Localization.Foundation.Private.Dialog
 	{
+		internal static bool DummyMember;
+
 		static _Dialog()
 		{
 			Settings_Save_Error_ = "設定の保存中にエラーが発生しました。  無効なデータを指定していないかどうかを確認してから、もう一度やり直してください。";
@@ -25,6 +27,8 @@ namespace FME.Localization.Foundation.Implementation
 {
 	internal sealed class _View : FME.Localization.Foundation.Private.View
 	{
+		internal static bool DummyMember;
+
 		static _View()
 		{
 			AllContent_ = "すべてのコンテンツ";

@@ -8,6 +8,8 @@ namespace FME.Localization.Foundation.Implementation
 {
     sealed class _Common : Common
     {
+        internal static bool DummyMember;
+
         static _Common()
         {
             AC3Warning_ =

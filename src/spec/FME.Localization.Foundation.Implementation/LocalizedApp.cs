@@ -4,6 +4,8 @@ namespace FME.Localization.Foundation.Implementation
     
     internal sealed class LocalizedApp : App
     {
+        internal static bool DummyMember;
+
         static LocalizedApp()
         {
             MainAppTitle_ = "LANLETRA Fusion Media Explorer";
